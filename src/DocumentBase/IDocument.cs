@@ -1,0 +1,8 @@
+namespace MIBERA.Workflow.DocumentBase
+{
+    public interface IDocument
+    {
+        // The value of the form field, or null when the document has no such field.
+        string this[string name] { get; }
+    }
+}
