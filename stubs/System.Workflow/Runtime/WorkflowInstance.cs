@@ -14,6 +14,7 @@ namespace System.Workflow.Runtime
         private readonly WorkflowRuntime runtime;
         private readonly Activity workflow;
         private readonly List<KeyValuePair<HandleExternalEventActivity, Action<ExternalDataEventArgs>>> waits = new List<KeyValuePair<HandleExternalEventActivity, Action<ExternalDataEventArgs>>>();
+        private bool closed;
 
         internal WorkflowInstance(WorkflowRuntime runtime, Activity workflow)
         {
@@ -44,7 +45,7 @@ namespace System.Workflow.Runtime
             {
                 this.Run(delegate
                 {
-                    new ActivityExecutionContext(this, null).ExecuteActivity(this.workflow, this.Complete);
+                    new ActivityExecutionContext(this, null).ExecuteActivity(this.workflow, delegate { this.closed = true; });
                 });
             }
         }
@@ -72,7 +73,8 @@ namespace System.Workflow.Runtime
             }
         }
 
-        // An exception that an activity throws, TerminateActivity's among them, ends the instance.
+        // An exception that an activity throws, TerminateActivity's among them, ends the instance; a step
+        // that closes the workflow completes it, outside that catch, so the host's handler is not an activity.
         private void Run(Action step)
         {
             try
@@ -83,6 +85,11 @@ namespace System.Workflow.Runtime
             {
                 this.waits.Clear();
                 this.runtime.OnTerminated(this, exception);
+                return;
+            }
+            if (this.closed)
+            {
+                this.Complete();
             }
         }
 
